@@ -174,6 +174,136 @@ namespace RXCLIENTVIEWLib {
     }
 
     /// <summary>
+    /// One delegate per member of _DRxClientViewEvents, with that member's parameters exactly, so a
+    /// by-reference value the handler writes goes back through the sink to the viewer.
+    /// </summary>
+    public delegate void _DRxClientViewEvents_OpenUrlEventHandler([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string pszURL);
+    
+    public delegate void _DRxClientViewEvents_SetupCompleteEventHandler();
+    
+    public delegate void _DRxClientViewEvents_FileActivateEventHandler([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+    
+    public delegate void _DRxClientViewEvents_FileCloseEventHandler([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, ref int OK);
+    
+    public delegate void _DRxClientViewEvents_FileOpenEventHandler([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, ref int OK);
+    
+    public delegate void _DRxClientViewEvents_PickElementEventHandler(int Handle);
+    
+    public delegate void _DRxClientViewEvents_ProgressEventHandler(int Percent, ref int Abort);
+    
+    public delegate void _DRxClientViewEvents_RedlineFileOpenEventHandler([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string RedName, ref int OK);
+    
+    public delegate void _DRxClientViewEvents_RedlineFileSaveEventHandler([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string sFileName, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string psRedName, ref int bOK);
+    
+    public delegate void _DRxClientViewEvents_RedlineFileSavedEventHandler([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string sFileName);
+    
+    public delegate void _DRxClientViewEvents_NewElementEventHandler(int Handle);
+    
+    public delegate void _DRxClientViewEvents_DeleteElementEventHandler(int Handle);
+    
+    public delegate void _DRxClientViewEvents_ChangeElementEventHandler(int Handle);
+    
+    public delegate void _DRxClientViewEvents_CustomButtonPushedEventHandler(int lButtonID);
+    
+    public delegate void _DRxClientViewEvents_ReferenceFileEventHandler([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string Name, ref int Action);
+    
+    public delegate void _DRxClientViewEvents_FontFileEventHandler([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string Name, ref int Action);
+    
+    public delegate void _DRxClientViewEvents_BeforePrintEventHandler(int lDC, int lLayout, int lPage, int lWidth, int lHeight);
+    
+    public delegate void _DRxClientViewEvents_AfterPrintEventHandler(int lDC, int lLayout, int lPage, int lWidth, int lHeight);
+    
+    public delegate void _DRxClientViewEvents_ClickEventHandler();
+    
+    public delegate void _DRxClientViewEvents_DblClickEventHandler();
+    
+    public delegate void _DRxClientViewEvents_KeyDownEventHandler(ref short KeyCode, short Shift);
+    
+    public delegate void _DRxClientViewEvents_KeyPressEventHandler(ref short KeyAscii);
+    
+    public delegate void _DRxClientViewEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
+    
+    public delegate void _DRxClientViewEvents_MouseDownEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int X, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int Y);
+    
+    public delegate void _DRxClientViewEvents_MouseMoveEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int X, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int Y);
+    
+    public delegate void _DRxClientViewEvents_MouseUpEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int X, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int Y);
+    
+    public delegate void _DRxClientViewEvents_ReadyStateChangeEventHandler();
+    
+    public delegate void _DRxClientViewEvents_InitializeEventHandler();
+    
+    public delegate void _DRxClientViewEvents_LoadCompleteEventHandler([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, int Page);
+    
+    /// <summary>
+    /// The event view of _DRxClientViewEvents. ComEventInterface names the provider that the runtime
+    /// creates for the control's wrapper on the first subscription; each event's add and remove
+    /// reach that provider's add_ and remove_ methods.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(RXCLIENTVIEWLib._DRxClientViewEvents), typeof(RXCLIENTVIEWLib._DRxClientViewEvents_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public interface _DRxClientViewEvents_Event {
+        
+        event RXCLIENTVIEWLib._DRxClientViewEvents_OpenUrlEventHandler OpenUrl;
+        
+        event RXCLIENTVIEWLib._DRxClientViewEvents_SetupCompleteEventHandler SetupComplete;
+        
+        event RXCLIENTVIEWLib._DRxClientViewEvents_FileActivateEventHandler FileActivate;
+        
+        event RXCLIENTVIEWLib._DRxClientViewEvents_FileCloseEventHandler FileClose;
+        
+        event RXCLIENTVIEWLib._DRxClientViewEvents_FileOpenEventHandler FileOpen;
+        
+        event RXCLIENTVIEWLib._DRxClientViewEvents_PickElementEventHandler PickElement;
+        
+        event RXCLIENTVIEWLib._DRxClientViewEvents_ProgressEventHandler Progress;
+        
+        event RXCLIENTVIEWLib._DRxClientViewEvents_RedlineFileOpenEventHandler RedlineFileOpen;
+        
+        event RXCLIENTVIEWLib._DRxClientViewEvents_RedlineFileSaveEventHandler RedlineFileSave;
+        
+        event RXCLIENTVIEWLib._DRxClientViewEvents_RedlineFileSavedEventHandler RedlineFileSaved;
+        
+        event RXCLIENTVIEWLib._DRxClientViewEvents_NewElementEventHandler NewElement;
+        
+        event RXCLIENTVIEWLib._DRxClientViewEvents_DeleteElementEventHandler DeleteElement;
+        
+        event RXCLIENTVIEWLib._DRxClientViewEvents_ChangeElementEventHandler ChangeElement;
+        
+        event RXCLIENTVIEWLib._DRxClientViewEvents_CustomButtonPushedEventHandler CustomButtonPushed;
+        
+        event RXCLIENTVIEWLib._DRxClientViewEvents_ReferenceFileEventHandler ReferenceFile;
+        
+        event RXCLIENTVIEWLib._DRxClientViewEvents_FontFileEventHandler FontFile;
+        
+        event RXCLIENTVIEWLib._DRxClientViewEvents_BeforePrintEventHandler BeforePrint;
+        
+        event RXCLIENTVIEWLib._DRxClientViewEvents_AfterPrintEventHandler AfterPrint;
+        
+        event RXCLIENTVIEWLib._DRxClientViewEvents_ClickEventHandler Click;
+        
+        event RXCLIENTVIEWLib._DRxClientViewEvents_DblClickEventHandler DblClick;
+        
+        event RXCLIENTVIEWLib._DRxClientViewEvents_KeyDownEventHandler KeyDown;
+        
+        event RXCLIENTVIEWLib._DRxClientViewEvents_KeyPressEventHandler KeyPress;
+        
+        event RXCLIENTVIEWLib._DRxClientViewEvents_KeyUpEventHandler KeyUp;
+        
+        event RXCLIENTVIEWLib._DRxClientViewEvents_MouseDownEventHandler MouseDown;
+        
+        event RXCLIENTVIEWLib._DRxClientViewEvents_MouseMoveEventHandler MouseMove;
+        
+        event RXCLIENTVIEWLib._DRxClientViewEvents_MouseUpEventHandler MouseUp;
+        
+        event RXCLIENTVIEWLib._DRxClientViewEvents_ReadyStateChangeEventHandler ReadyStateChange;
+        
+        event RXCLIENTVIEWLib._DRxClientViewEvents_InitializeEventHandler Initialize;
+        
+        event RXCLIENTVIEWLib._DRxClientViewEvents_LoadCompleteEventHandler LoadComplete;
+    }
+    
+    /// <summary>
     /// The __MIDL enums duplicate the named enum* types below, value for value. Any change to one
     /// must be matched in its twin, or code that casts between the two will get different meanings.
     /// </summary>
@@ -714,6 +844,71 @@ namespace RXCLIENTVIEWLib {
             this.m_InitializeDelegate = null;
             this.m_LoadCompleteDelegate = null;
         }
+        
+        /// <summary>
+        /// m_dwCookie is the cookie Advise returned for this sink; each m_<Event>Delegate is the
+        /// handler the sink forwards that event to, and is null for every event but the one the
+        /// sink was made for.
+        /// </summary>
+        public int m_dwCookie;
+        
+        public RXCLIENTVIEWLib._DRxClientViewEvents_OpenUrlEventHandler m_OpenUrlDelegate;
+        
+        public RXCLIENTVIEWLib._DRxClientViewEvents_SetupCompleteEventHandler m_SetupCompleteDelegate;
+        
+        public RXCLIENTVIEWLib._DRxClientViewEvents_FileActivateEventHandler m_FileActivateDelegate;
+        
+        public RXCLIENTVIEWLib._DRxClientViewEvents_FileCloseEventHandler m_FileCloseDelegate;
+        
+        public RXCLIENTVIEWLib._DRxClientViewEvents_FileOpenEventHandler m_FileOpenDelegate;
+        
+        public RXCLIENTVIEWLib._DRxClientViewEvents_PickElementEventHandler m_PickElementDelegate;
+        
+        public RXCLIENTVIEWLib._DRxClientViewEvents_ProgressEventHandler m_ProgressDelegate;
+        
+        public RXCLIENTVIEWLib._DRxClientViewEvents_RedlineFileOpenEventHandler m_RedlineFileOpenDelegate;
+        
+        public RXCLIENTVIEWLib._DRxClientViewEvents_RedlineFileSaveEventHandler m_RedlineFileSaveDelegate;
+        
+        public RXCLIENTVIEWLib._DRxClientViewEvents_RedlineFileSavedEventHandler m_RedlineFileSavedDelegate;
+        
+        public RXCLIENTVIEWLib._DRxClientViewEvents_NewElementEventHandler m_NewElementDelegate;
+        
+        public RXCLIENTVIEWLib._DRxClientViewEvents_DeleteElementEventHandler m_DeleteElementDelegate;
+        
+        public RXCLIENTVIEWLib._DRxClientViewEvents_ChangeElementEventHandler m_ChangeElementDelegate;
+        
+        public RXCLIENTVIEWLib._DRxClientViewEvents_CustomButtonPushedEventHandler m_CustomButtonPushedDelegate;
+        
+        public RXCLIENTVIEWLib._DRxClientViewEvents_ReferenceFileEventHandler m_ReferenceFileDelegate;
+        
+        public RXCLIENTVIEWLib._DRxClientViewEvents_FontFileEventHandler m_FontFileDelegate;
+        
+        public RXCLIENTVIEWLib._DRxClientViewEvents_BeforePrintEventHandler m_BeforePrintDelegate;
+        
+        public RXCLIENTVIEWLib._DRxClientViewEvents_AfterPrintEventHandler m_AfterPrintDelegate;
+        
+        public RXCLIENTVIEWLib._DRxClientViewEvents_ClickEventHandler m_ClickDelegate;
+        
+        public RXCLIENTVIEWLib._DRxClientViewEvents_DblClickEventHandler m_DblClickDelegate;
+        
+        public RXCLIENTVIEWLib._DRxClientViewEvents_KeyDownEventHandler m_KeyDownDelegate;
+        
+        public RXCLIENTVIEWLib._DRxClientViewEvents_KeyPressEventHandler m_KeyPressDelegate;
+        
+        public RXCLIENTVIEWLib._DRxClientViewEvents_KeyUpEventHandler m_KeyUpDelegate;
+        
+        public RXCLIENTVIEWLib._DRxClientViewEvents_MouseDownEventHandler m_MouseDownDelegate;
+        
+        public RXCLIENTVIEWLib._DRxClientViewEvents_MouseMoveEventHandler m_MouseMoveDelegate;
+        
+        public RXCLIENTVIEWLib._DRxClientViewEvents_MouseUpEventHandler m_MouseUpDelegate;
+        
+        public RXCLIENTVIEWLib._DRxClientViewEvents_ReadyStateChangeEventHandler m_ReadyStateChangeDelegate;
+        
+        public RXCLIENTVIEWLib._DRxClientViewEvents_InitializeEventHandler m_InitializeDelegate;
+        
+        public RXCLIENTVIEWLib._DRxClientViewEvents_LoadCompleteEventHandler m_LoadCompleteDelegate;
     }
 }
 

@@ -1,5 +1,5 @@
 namespace RXCLIENTVIEWLib {
-    internal sealed partial class _DRxClientViewEvents_EventProvider : System.IDisposable {
+    internal sealed partial class _DRxClientViewEvents_EventProvider : RXCLIENTVIEWLib._DRxClientViewEvents_Event, System.IDisposable {
         /// <summary>
         /// Looks up the component's connection point for the event interface and creates the empty
         /// sink list. It is called with the lock held and only while m_ConnectionPoint is null. If
@@ -1732,6 +1732,194 @@ namespace RXCLIENTVIEWLib {
         public void Dispose() {
             this.Finalize();
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// The control's container, kept from the constructor; Init asks it for the connection
+        /// point. m_ConnectionPoint and m_aEventSinkHelpers are null until the first add and again
+        /// after the last remove.
+        /// </summary>
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+
+        /// <summary>
+        /// The teardown that Dispose runs, under the same lock as add and remove: every sink still
+        /// in the list is unadvised by its cookie and the connection point is released, as the last
+        /// remove does. Like a finalizer it lets no exception out.
+        /// </summary>
+        public void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int i = 0;
+                    if ((0 < count)) {
+                        do {
+                            RXCLIENTVIEWLib._DRxClientViewEvents_SinkHelper oSink = ((RXCLIENTVIEWLib._DRxClientViewEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            this.m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
+                            i = (i + 1);
+                        }
+                        while ((i < count));
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        // Each event of _DRxClientViewEvents_Event hands on to its add_ and remove_ method above.
+        event RXCLIENTVIEWLib._DRxClientViewEvents_OpenUrlEventHandler RXCLIENTVIEWLib._DRxClientViewEvents_Event.OpenUrl {
+            add { this.add_OpenUrl(value); }
+            remove { this.remove_OpenUrl(value); }
+        }
+
+        event RXCLIENTVIEWLib._DRxClientViewEvents_SetupCompleteEventHandler RXCLIENTVIEWLib._DRxClientViewEvents_Event.SetupComplete {
+            add { this.add_SetupComplete(value); }
+            remove { this.remove_SetupComplete(value); }
+        }
+
+        event RXCLIENTVIEWLib._DRxClientViewEvents_FileActivateEventHandler RXCLIENTVIEWLib._DRxClientViewEvents_Event.FileActivate {
+            add { this.add_FileActivate(value); }
+            remove { this.remove_FileActivate(value); }
+        }
+
+        event RXCLIENTVIEWLib._DRxClientViewEvents_FileCloseEventHandler RXCLIENTVIEWLib._DRxClientViewEvents_Event.FileClose {
+            add { this.add_FileClose(value); }
+            remove { this.remove_FileClose(value); }
+        }
+
+        event RXCLIENTVIEWLib._DRxClientViewEvents_FileOpenEventHandler RXCLIENTVIEWLib._DRxClientViewEvents_Event.FileOpen {
+            add { this.add_FileOpen(value); }
+            remove { this.remove_FileOpen(value); }
+        }
+
+        event RXCLIENTVIEWLib._DRxClientViewEvents_PickElementEventHandler RXCLIENTVIEWLib._DRxClientViewEvents_Event.PickElement {
+            add { this.add_PickElement(value); }
+            remove { this.remove_PickElement(value); }
+        }
+
+        event RXCLIENTVIEWLib._DRxClientViewEvents_ProgressEventHandler RXCLIENTVIEWLib._DRxClientViewEvents_Event.Progress {
+            add { this.add_Progress(value); }
+            remove { this.remove_Progress(value); }
+        }
+
+        event RXCLIENTVIEWLib._DRxClientViewEvents_RedlineFileOpenEventHandler RXCLIENTVIEWLib._DRxClientViewEvents_Event.RedlineFileOpen {
+            add { this.add_RedlineFileOpen(value); }
+            remove { this.remove_RedlineFileOpen(value); }
+        }
+
+        event RXCLIENTVIEWLib._DRxClientViewEvents_RedlineFileSaveEventHandler RXCLIENTVIEWLib._DRxClientViewEvents_Event.RedlineFileSave {
+            add { this.add_RedlineFileSave(value); }
+            remove { this.remove_RedlineFileSave(value); }
+        }
+
+        event RXCLIENTVIEWLib._DRxClientViewEvents_RedlineFileSavedEventHandler RXCLIENTVIEWLib._DRxClientViewEvents_Event.RedlineFileSaved {
+            add { this.add_RedlineFileSaved(value); }
+            remove { this.remove_RedlineFileSaved(value); }
+        }
+
+        event RXCLIENTVIEWLib._DRxClientViewEvents_NewElementEventHandler RXCLIENTVIEWLib._DRxClientViewEvents_Event.NewElement {
+            add { this.add_NewElement(value); }
+            remove { this.remove_NewElement(value); }
+        }
+
+        event RXCLIENTVIEWLib._DRxClientViewEvents_DeleteElementEventHandler RXCLIENTVIEWLib._DRxClientViewEvents_Event.DeleteElement {
+            add { this.add_DeleteElement(value); }
+            remove { this.remove_DeleteElement(value); }
+        }
+
+        event RXCLIENTVIEWLib._DRxClientViewEvents_ChangeElementEventHandler RXCLIENTVIEWLib._DRxClientViewEvents_Event.ChangeElement {
+            add { this.add_ChangeElement(value); }
+            remove { this.remove_ChangeElement(value); }
+        }
+
+        event RXCLIENTVIEWLib._DRxClientViewEvents_CustomButtonPushedEventHandler RXCLIENTVIEWLib._DRxClientViewEvents_Event.CustomButtonPushed {
+            add { this.add_CustomButtonPushed(value); }
+            remove { this.remove_CustomButtonPushed(value); }
+        }
+
+        event RXCLIENTVIEWLib._DRxClientViewEvents_ReferenceFileEventHandler RXCLIENTVIEWLib._DRxClientViewEvents_Event.ReferenceFile {
+            add { this.add_ReferenceFile(value); }
+            remove { this.remove_ReferenceFile(value); }
+        }
+
+        event RXCLIENTVIEWLib._DRxClientViewEvents_FontFileEventHandler RXCLIENTVIEWLib._DRxClientViewEvents_Event.FontFile {
+            add { this.add_FontFile(value); }
+            remove { this.remove_FontFile(value); }
+        }
+
+        event RXCLIENTVIEWLib._DRxClientViewEvents_BeforePrintEventHandler RXCLIENTVIEWLib._DRxClientViewEvents_Event.BeforePrint {
+            add { this.add_BeforePrint(value); }
+            remove { this.remove_BeforePrint(value); }
+        }
+
+        event RXCLIENTVIEWLib._DRxClientViewEvents_AfterPrintEventHandler RXCLIENTVIEWLib._DRxClientViewEvents_Event.AfterPrint {
+            add { this.add_AfterPrint(value); }
+            remove { this.remove_AfterPrint(value); }
+        }
+
+        event RXCLIENTVIEWLib._DRxClientViewEvents_ClickEventHandler RXCLIENTVIEWLib._DRxClientViewEvents_Event.Click {
+            add { this.add_Click(value); }
+            remove { this.remove_Click(value); }
+        }
+
+        event RXCLIENTVIEWLib._DRxClientViewEvents_DblClickEventHandler RXCLIENTVIEWLib._DRxClientViewEvents_Event.DblClick {
+            add { this.add_DblClick(value); }
+            remove { this.remove_DblClick(value); }
+        }
+
+        event RXCLIENTVIEWLib._DRxClientViewEvents_KeyDownEventHandler RXCLIENTVIEWLib._DRxClientViewEvents_Event.KeyDown {
+            add { this.add_KeyDown(value); }
+            remove { this.remove_KeyDown(value); }
+        }
+
+        event RXCLIENTVIEWLib._DRxClientViewEvents_KeyPressEventHandler RXCLIENTVIEWLib._DRxClientViewEvents_Event.KeyPress {
+            add { this.add_KeyPress(value); }
+            remove { this.remove_KeyPress(value); }
+        }
+
+        event RXCLIENTVIEWLib._DRxClientViewEvents_KeyUpEventHandler RXCLIENTVIEWLib._DRxClientViewEvents_Event.KeyUp {
+            add { this.add_KeyUp(value); }
+            remove { this.remove_KeyUp(value); }
+        }
+
+        event RXCLIENTVIEWLib._DRxClientViewEvents_MouseDownEventHandler RXCLIENTVIEWLib._DRxClientViewEvents_Event.MouseDown {
+            add { this.add_MouseDown(value); }
+            remove { this.remove_MouseDown(value); }
+        }
+
+        event RXCLIENTVIEWLib._DRxClientViewEvents_MouseMoveEventHandler RXCLIENTVIEWLib._DRxClientViewEvents_Event.MouseMove {
+            add { this.add_MouseMove(value); }
+            remove { this.remove_MouseMove(value); }
+        }
+
+        event RXCLIENTVIEWLib._DRxClientViewEvents_MouseUpEventHandler RXCLIENTVIEWLib._DRxClientViewEvents_Event.MouseUp {
+            add { this.add_MouseUp(value); }
+            remove { this.remove_MouseUp(value); }
+        }
+
+        event RXCLIENTVIEWLib._DRxClientViewEvents_ReadyStateChangeEventHandler RXCLIENTVIEWLib._DRxClientViewEvents_Event.ReadyStateChange {
+            add { this.add_ReadyStateChange(value); }
+            remove { this.remove_ReadyStateChange(value); }
+        }
+
+        event RXCLIENTVIEWLib._DRxClientViewEvents_InitializeEventHandler RXCLIENTVIEWLib._DRxClientViewEvents_Event.Initialize {
+            add { this.add_Initialize(value); }
+            remove { this.remove_Initialize(value); }
+        }
+
+        event RXCLIENTVIEWLib._DRxClientViewEvents_LoadCompleteEventHandler RXCLIENTVIEWLib._DRxClientViewEvents_Event.LoadComplete {
+            add { this.add_LoadComplete(value); }
+            remove { this.remove_LoadComplete(value); }
         }
     }
 }
