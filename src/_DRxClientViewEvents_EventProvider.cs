@@ -1726,8 +1726,9 @@ namespace RXCLIENTVIEWLib {
         }
 
         /// <summary>
-        /// Runs the finalization teardown immediately. It then suppresses the finalizer so the
-        /// teardown does not run a second time on the finalizer thread.
+        /// Runs the finalization teardown immediately. Finalize is a plain method here that no
+        /// finalizer thread calls, so SuppressFinalize changes nothing and Dispose is its only
+        /// caller.
         /// </summary>
         public void Dispose() {
             this.Finalize();
