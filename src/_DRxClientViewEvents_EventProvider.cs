@@ -12,10 +12,9 @@ namespace RXCLIENTVIEWLib {
             // Guid(byte[]) constructor expects. They must name an interface the component's
             // container supports, or FindConnectionPoint fails. Guid(byte[]) throws for any length
             // other than 16.
-            byte[] guidBytes = { 116, 255, 23, 246, 223, 147, 148, 71, 156, 176, 42, 8, 74, 87, 183, 251 };
-            gLocalGuid = new System.Guid(guidBytes);
+            gLocalGuid = new System.Guid(new byte[] { 116, 255, 23, 246, 223, 147, 148, 71, 156, 176, 42, 8, 74, 87, 183, 251 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref gLocalGuid, out pLocalConnectionPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pLocalConnectionPoint;
+            this.m_ConnectionPoint = pLocalConnectionPoint;
             // The list is created only here, right after the connection point is set, so it is
             // non-null exactly while a connection point is held.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
