@@ -3,16 +3,16 @@ namespace RXCLIENTVIEWLib {
     
     
     /// <summary>
-    /// COM import of the control's dispatch interface; InterfaceType 2 is InterfaceIsIDispatch, so
+    /// COM import of the control's dispatch interface; the interface type is InterfaceIsIDispatch, so
     /// every call goes through IDispatch::Invoke by DispId and the member order here does not fix a
-    /// vtable layout. TypeLibType 4112 combines the dispatchable and hidden flags (0x1000 | 0x10).
+    /// vtable layout. The type library flags are the dispatchable and hidden flags combined.
     /// Renaming a method is harmless, but changing a DispId or a parameter type breaks the binding
     /// to the control.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("58F3ACF0-C55F-4A52-8F8C-309315BF2A73")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4112)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DRxClientView {
         /// <summary>
         /// Every member carries PreserveSig, so the int (or other) return is the method's own
